@@ -21,6 +21,7 @@ namespace Id.Core.OpenAI
         private string _documents; // КОНТЕКСТ СО СТОРОНЫ КЛИЕНТА из БД Документационного дерева
         private bool _rag; // Если взаимодействие с нейросетью требует RAG, то равно true, иначе false
         private string _apikey;
+        private string _url = "https://api.openai.com/v1/chat/completions";
         private object _tag;
 
         private string _titleInstruction; // Инструкция. Библиотека входных данных: просьба к ИИ сгенерировать ответ только на основе этих документов и не использовать никаких дополнительных знаний!; Если информации нет в документах — ответь «Ответ в документации отсутствует». Не добавляй собственные предположения и рекомендации
@@ -59,6 +60,13 @@ namespace Id.Core.OpenAI
         {
             get { return _apikey; }
             set { _apikey = value; }
+        }
+
+        // Адрес сервиса chat completions
+        public string Url
+        {
+            get { return _url; }
+            set { _url = value; }
         }
 
         // Ссылка на потенциально нужные данные для промпта
@@ -267,7 +275,7 @@ namespace Id.Core.OpenAI
                 switch (c)
                 {
                     // The backslash and quote cases are needed for valid JSON; other control
-                    // characters below U+0020 are passed through unchanged.
+                    // characters below U+0020 are written as \uXXXX.
                     case '\\':
                         sb.Append("\\\\");
                         break;
@@ -290,7 +298,10 @@ namespace Id.Core.OpenAI
                         sb.Append("\\n");
                         break;
                     default:
-                        sb.Append(c);
+                        if (c < ' ')
+                            sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        else
+                            sb.Append(c);
                         break;
                 }
             }
@@ -341,7 +352,7 @@ namespace Id.Core.OpenAI
             // The model is inserted without escaping, so it must not contain quotes or
             // backslashes.
             jsonRequest += $" \"model\":\"" + model + "\","; // model
-            jsonRequest += $" \"messages\": [{{\"role\": \"system\", \"content\": \"" + EscapeForJson(RoleInstruction) + $"\"}},{{\"role\": \"user\", \"content\": \"" + json + "\"}}]";
+            jsonRequest += $" \"messages\": [{{\"role\": \"system\", \"content\": \"" + EscapeForJson(RoleInstruction) + $"\"}},{{\"role\": \"user\", \"content\": \"" + json + "\"}]";
             jsonRequest += ",";
             // Invariant culture keeps the decimal point a dot; under a culture such as Russian,
             // 0.2 would be written as "0,2" and the body would no longer be valid JSON.
@@ -357,7 +368,7 @@ namespace Id.Core.OpenAI
             jsonRequest += $" \"stop\": [\"~\"]";
             jsonRequest += "}";
 
-            string url = "https://api.openai.com/v1/chat/completions";
+            string url = _url;
             try
             {
                 // Отправка запроса
@@ -389,14 +400,14 @@ namespace Id.Core.OpenAI
             // This body sends no temperature, top_p or max_tokens, only the model, the messages
             // and reasoning_effort.
             jsonRequest += $" \"model\":\"" + model + "\","; // model
-            jsonRequest += $" \"messages\": [{{\"role\": \"system\", \"content\": \"" + EscapeForJson(RoleInstruction) + $"\"}},{{\"role\": \"user\", \"content\": \"" + json + "\"}}]";
+            jsonRequest += $" \"messages\": [{{\"role\": \"system\", \"content\": \"" + EscapeForJson(RoleInstruction) + $"\"}},{{\"role\": \"user\", \"content\": \"" + json + "\"}]";
             jsonRequest += ",";
             // The effort value is inserted without escaping, so it must be a plain word such as
             // "low", "medium" or "high".
             jsonRequest += $"\"reasoning_effort\":\"" + effort + "\"";
             jsonRequest += "}";
 
-            string url = "https://api.openai.com/v1/chat/completions";
+            string url = _url;
             try
             {
                 // Отправка запроса
@@ -438,6 +449,7 @@ namespace Id.Core.OpenAI
                 streamWriter.Write(jsonRequest);
                 streamWriter.Flush();
             }
+            OnRequestProgress(new RequestProgressEventArgs(50));
 
             // Получение ответа
             var response = string.Empty;
@@ -448,6 +460,7 @@ namespace Id.Core.OpenAI
             {
                 response = streamReader.ReadToEnd();
             }
+            OnRequestProgress(new RequestProgressEventArgs(100));
 
             return response;
         }
@@ -508,9 +521,6 @@ namespace Id.Core.OpenAI
             RequestStarted?.Invoke(this, e);
         }
 
-        /// <summary>
-        /// Nothing in this class raises RequestProgress.
-        /// </summary>
         protected virtual void OnRequestProgress(RequestProgressEventArgs e)
         {
             RequestProgress?.Invoke(this, e);
