@@ -9,7 +9,6 @@ namespace Id.TRIZ.Shell
     // Id.TRIZ.Shell.exe [--apikey KEY] [--model MODEL] [--url URL] [question words...]
     internal static class Program
     {
-        [STAThread]
         private static int Main(string[] args)
         {
             Settings settings = Settings.Default;
