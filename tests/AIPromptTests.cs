@@ -75,11 +75,14 @@ namespace Id.TRIZ.Tests
         }
 
         [Fact]
-        public void ValidateNamesAFieldWithAnUnescapedQuoteAndPassesAnEscapedOne()
+        public void ValidateNamesAFieldWithAnUnclosedQuoteAndPassesBalancedAndEscapedOnes()
         {
             AIPrompt prompt = FilledPrompt();
             string message;
             prompt.AdditionalInfo = "a \\\"quoted\\\" word";
+            Assert.True(prompt.Validate(out message));
+
+            prompt.QuestionBody = "What is an \"ideal final result\"?";
             Assert.True(prompt.Validate(out message));
 
             prompt.AdditionalInfo = "say \"hi";

@@ -203,7 +203,8 @@ namespace Id.Core.OpenAI
 
         public void SetDocuments(List<string> documentList)
         {
-            // A null or empty list gives an empty string, which makes Validate fail on Documents.
+            // A null or empty list gives an empty string, which makes Validate fail on Documents
+            // when RAG is on.
             if (documentList == null || documentList.Count == 0)
             {
                 _documents = String.Empty;
@@ -212,7 +213,7 @@ namespace Id.Core.OpenAI
                 _documents = String.Join(Environment.NewLine, documentList.ToArray());
         }
 
-        // Метод для проверки полей Instruction через Documents на пустоту и наличие незакрытых кавычек
+        // Метод для проверки полей Instruction через Documents (Documents только при RAG) на пустоту и наличие незакрытых кавычек
         public bool Validate(out string errorMessage)
         {
             errorMessage = String.Empty;
@@ -223,6 +224,8 @@ namespace Id.Core.OpenAI
                 { "AdditionalInfo", _additionalInfo },
                 { "Documents", _documents }
             };
+            if (!_rag)
+                fieldsToCheck.Remove("Documents");
 
             // Fields are checked in dictionary insertion order, so only the first failing field is
             // reported.
@@ -236,8 +239,8 @@ namespace Id.Core.OpenAI
                     return false;
                 }
 
-                // Because every field is checked this way, any field that contains an ordinary
-                // quote fails validation.
+                // Only a quote left unclosed fails; the quotes themselves are escaped when the
+                // request body is built.
                 if (HasUnescapedDoubleQuotes(field.Value))
                 {
                     errorMessage = $"Поле '{field.Key}' содержит незакрытую кавычку.";
@@ -251,16 +254,17 @@ namespace Id.Core.OpenAI
         // Проверка наличия незакрытых двойных кавычек
         private bool HasUnescapedDoubleQuotes(string input)
         {
+            bool open = false;
             for (int i = 0; i < input.Length; i++)
             {
-                // A quote counts as "unescaped" unless it comes right after a backslash; "a\"b"
-                // passes, while "say "hi"" fails at its first quote.
+                // A quote right after a backslash is escaped and not counted; the others open and
+                // close in turn, so "say "hi"" passes, while "say "hi" fails.
                 if (input[i] == '"' && (i == 0 || input[i - 1] != '\\'))
                 {
-                    return true;
+                    open = !open;
                 }
             }
-            return false;
+            return open;
         }
 
         // Экранирование специальных символов JSON
@@ -491,7 +495,7 @@ namespace Id.Core.OpenAI
                                 if (message != null && message.ContainsKey("content"))
                                 {
                                     // If content is JSON null this ToString call throws, and the
-                                    // surrounding catch turns that into an empty string.
+                                    // send methods report the failure with code -1.
                                     return message["content"].ToString();
                                 }
                             }
@@ -507,6 +511,8 @@ namespace Id.Core.OpenAI
             }
             catch
             {
+                // Ответ, который не удалось разобрать, - ошибка запроса, а не пустой ответ
+                throw;
             }
 
             return string.Empty;
