@@ -241,7 +241,7 @@ namespace Id.Core.OpenAI
 
                 // Only a quote left unclosed fails; the quotes themselves are escaped when the
                 // request body is built.
-                if (HasUnescapedDoubleQuotes(field.Value))
+                if (HasUnclosedDoubleQuote(field.Value))
                 {
                     errorMessage = $"Поле '{field.Key}' содержит незакрытую кавычку.";
                     return false;
@@ -252,7 +252,7 @@ namespace Id.Core.OpenAI
         }
 
         // Проверка наличия незакрытых двойных кавычек
-        private bool HasUnescapedDoubleQuotes(string input)
+        private bool HasUnclosedDoubleQuote(string input)
         {
             bool open = false;
             for (int i = 0; i < input.Length; i++)
