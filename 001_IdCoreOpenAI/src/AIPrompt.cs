@@ -372,11 +372,10 @@ namespace Id.Core.OpenAI
             jsonRequest += $" \"stop\": [\"~\"]";
             jsonRequest += "}";
 
-            string url = _url;
             try
             {
                 // Отправка запроса
-                string response = SendHttpPostRequest(url, jsonRequest);
+                string response = SendHttpPostRequest(_url, jsonRequest);
                 // Извлечение данных
                 string content = ExtractContent(response);
                 // Code 0 and "OK" are reported even when ExtractContent found nothing and content
@@ -411,11 +410,10 @@ namespace Id.Core.OpenAI
             jsonRequest += $"\"reasoning_effort\":\"" + effort + "\"";
             jsonRequest += "}";
 
-            string url = _url;
             try
             {
                 // Отправка запроса
-                string response = SendHttpPostRequest(url, jsonRequest);
+                string response = SendHttpPostRequest(_url, jsonRequest);
                 // Извлечение данных
                 string content = ExtractContent(response);
                 OnRequestCompleted(new RequestCompletedEventArgs(0, "OK", content));
